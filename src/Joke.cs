@@ -14,32 +14,42 @@ namespace RandomJokes.Classes
         public string Lang { get; set; }
 
         /// <summary>
-        /// Counts the entries added so far by Get. It is 0 before the first Get call and 80 after
-        /// one call. Each further call adds 80 more, so callers that size a random pick from Count
-        /// before calling Get get a range of zero.
+        /// The number of built-in jokes, 80, so a random pick can be sized from it before any Get.
         /// </summary>
         public int Count
         {
             get
             {
-                return list.Count;
+                return Jokes().Count;
             }
         }
         /// <summary>
-        /// Filled only inside Get. Nothing here clears it, so it keeps every entry from every
-        /// earlier call for the life of this instance.
+        /// Filled once, on first use, by Jokes.
         /// </summary>
         private List<Joke> list = new List<Joke>();
 
         /// <summary>
-        /// Adds the fixed 80 entries, then returns the text at position id. Each Id below equals
-        /// its position in the list on the first call, so id 0 to 79 picks the joke with that Id.
-        /// Any id below 0 or at or above the list size throws ArgumentOutOfRangeException, because
-        /// List indexing is checked. On a second call the list holds 160 entries, so id 80 returns
-        /// the text of Id 0 again.
+        /// Returns the text at position id. Each Id equals its position in the list, so id 0 to 79
+        /// picks the joke with that Id. Any other id throws ArgumentOutOfRangeException, because
+        /// List indexing is checked.
         /// </summary>
         public string Get(int id)
         {
+            // Looks up by position, not by the Id property. A gap or duplicate in the Id values
+            // would not be noticed here.
+            return Jokes()[id].Text;
+        }
+
+        /// <summary>
+        /// Adds the fixed 80 entries on the first call and returns the list.
+        /// </summary>
+        private List<Joke> Jokes()
+        {
+            if (list.Count > 0)
+            {
+                return list;
+            }
+
             // The order of these Add calls fixes which text each number returns. Inserting or
             // removing an entry in the middle shifts every later position, so keep the Id values
             // equal to their positions.
@@ -603,9 +613,7 @@ namespace RandomJokes.Classes
                 Lang = "en"
             });
 
-            // Looks up by position, not by the Id property. A gap or duplicate in the Id values
-            // would not be noticed here.
-            return list[id].Text;
+            return list;
         }
     }
 }
